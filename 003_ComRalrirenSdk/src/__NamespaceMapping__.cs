@@ -1,0 +1,10 @@
+using System;
+
+/// <summary>
+/// Delegate signatures for JNI callbacks. The suffix encodes the parameters after env and this (F
+/// float, L object) and, after the underscore, the return type (V void, Z boolean).
+/// </summary>
+delegate void _JniMarshal_PPF_V (IntPtr jnienv, IntPtr klass, float p0);
+delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+delegate bool _JniMarshal_PPLL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
