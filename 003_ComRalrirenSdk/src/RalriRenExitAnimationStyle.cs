@@ -63,7 +63,7 @@ public sealed partial class RalriRenExitAnimationStyle : Java.Lang.Enum {
 
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/ralriren/sdk/RalriRenExitAnimationStyle", typeof (RalriRenExitAnimationStyle));
 
-	public int Value {
+	public unsafe int Value {
 		[Register ("getValue", "()I", "")]
 		get {
 			const string __id = "getValue.()I";
@@ -94,7 +94,7 @@ public sealed partial class RalriRenExitAnimationStyle : Java.Lang.Enum {
 	}
 
 	[Register ("values", "()[Lcom/ralriren/sdk/RalriRenExitAnimationStyle;", "")]
-	public static RalriRenExitAnimationStyle?[]? Values ()
+	public static unsafe RalriRenExitAnimationStyle?[]? Values ()
 	{
 		const string __id = "values.()[Lcom/ralriren/sdk/RalriRenExitAnimationStyle;";
 		// Java's values() builds a new array on each call, so changing the result does not affect

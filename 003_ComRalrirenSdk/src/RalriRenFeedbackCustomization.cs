@@ -173,7 +173,7 @@ public sealed partial class RalriRenFeedbackCustomization : Java.Lang.Object {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/ralriren/sdk/RalriRenFeedbackCustomization", typeof (RalriRenFeedbackCustomization));
 
 	[Register (".ctor", "()V", "")]
-	public RalriRenFeedbackCustomization ()
+	public unsafe RalriRenFeedbackCustomization ()
 		:
 		base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{

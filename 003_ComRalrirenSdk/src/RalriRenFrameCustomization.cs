@@ -150,7 +150,7 @@ public sealed partial class RalriRenFrameCustomization : Java.Lang.Object {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/ralriren/sdk/RalriRenFrameCustomization", typeof (RalriRenFrameCustomization));
 
 	[Register (".ctor", "()V", "")]
-	public RalriRenFrameCustomization ()
+	public unsafe RalriRenFrameCustomization ()
 		:
 		base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{

@@ -3,10 +3,7 @@ using Android.Runtime;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
-using Android.Views;
 using Android.Content.Res;
-using Android.Hardware;
-using Android.Provider;
 using Android.Content;
 using Java.Interop;
 

@@ -3,6 +3,32 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Galrinix.Internal.Model.Event {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galrinix.internal.model.event']/class[@name='AFEvent']"
+	[Register ("com/galrinix/internal/model/event/AFEvent", DoNotGenerateAcw = true)]
+	public class AFEvent : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galrinix/internal/model/event/AFEvent", typeof (AFEvent));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AFEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galrinix.internal.model.event']/class[@name='AdRevenue']"
 	[Register ("com/galrinix/internal/model/event/AdRevenue", DoNotGenerateAcw = true)]
 	public class AdRevenue : AFEvent {
