@@ -7,7 +7,7 @@ using Java.Interop.StandIn;
 
 namespace Android.StandIn {
 
-	public static class Device {
+	public static partial class Device {
 		static android.content.Context? appContext;
 
 		/// <summary>The app's package name.</summary>

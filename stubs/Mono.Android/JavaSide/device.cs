@@ -8,7 +8,7 @@ using Java.Interop.StandIn;
 namespace android.content {
 
 	/// <summary>The app's Context: package, permissions and starts, all read from the device.</summary>
-	public class Context {
+	public partial class Context {
 		public Context () { }
 		public virtual string getPackageName () => Android.StandIn.Device.PackageName;
 		public virtual int checkSelfPermission (string permission) =>

@@ -1,0 +1,3 @@
+static class SdkDemo {
+	public static void Run (string[] args) { }
+}

@@ -1,0 +1,3 @@
+static class SessionDemo {
+	public static void Run (string[] args) { }
+}

@@ -1,0 +1,1 @@
+namespace GalriNix.Tests; public class Placeholder { [Xunit.Fact] public void Builds () { } }

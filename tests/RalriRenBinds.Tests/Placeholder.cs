@@ -1,0 +1,1 @@
+namespace RalriRenBinds.Tests; public class Placeholder { [Xunit.Fact] public void Builds () { } }
