@@ -12,6 +12,15 @@ namespace Android.Content {
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		protected unsafe BroadcastReceiver () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		static Delegate? cb_onReceive;
 		static Delegate GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler () => cb_onReceive ??= JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnReceive);
 		static void n_OnReceive (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_intent) =>

@@ -18,3 +18,16 @@ namespace Android.Content.PM {
 		public PackageManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Android.Content {
+
+	/// <summary>Context.PackageManager: the device's PackageManager, through the Context's getPackageManager().</summary>
+	public static class ContextPackageManager {
+		static readonly JniPeerMembers _context = new XAPeerMembers ("android/content/Context", typeof (Context));
+
+		extension (Context context) {
+			public unsafe Android.Content.PM.PackageManager PackageManager =>
+				Java.Lang.Object.GetObject<Android.Content.PM.PackageManager> (_context.InstanceMethods.InvokeVirtualObjectMethod ("getPackageManager.()Landroid/content/pm/PackageManager;", context, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+}

@@ -34,6 +34,11 @@ namespace Android.Content {
 		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Flags]
+	public enum ActivityFlags {
+		SingleTop = 0x20000000,
+	}
+
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public class Intent : Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
@@ -80,6 +85,14 @@ namespace Android.Content {
 			_members.InstanceMethods.InvokeVirtualObjectMethod ("putExtra.(Ljava/lang/String;Ljava/lang/String;)Landroid/content/Intent;", this, __args);
 			JNIEnv.DeleteLocalRef (native_name);
 			JNIEnv.DeleteLocalRef (native_value);
+			return this;
+		}
+
+		public unsafe Intent AddFlags ([GeneratedEnum] ActivityFlags flags)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((int) flags);
+			JNIEnv.DeleteLocalRef (_members.InstanceMethods.InvokeVirtualObjectMethod ("addFlags.(I)Landroid/content/Intent;", this, __args).Handle);
 			return this;
 		}
 

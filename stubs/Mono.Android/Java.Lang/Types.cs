@@ -82,5 +82,12 @@ namespace Java.Util {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Observable", typeof (Observable));
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected Observable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe void AddObserver (IObserver o)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (o.Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("addObserver.(Ljava/util/Observer;)V", this, __args);
+		}
 	}
 }

@@ -18,8 +18,10 @@ namespace android.content {
 	}
 
 	public class Intent {
+		public const int FLAG_ACTIVITY_SINGLE_TOP = 0x20000000;
 		public string? action;
 		public string? component;
+		public int flags;
 		public readonly android.os.Bundle extras = new android.os.Bundle ();
 		public Intent () { }
 		public Intent (string action) { this.action = action; }
@@ -33,6 +35,16 @@ namespace android.content {
 		public string? getStringExtra (string name) => extras.map.TryGetValue (name, out var v) ? v as string : null;
 		public android.os.Parcelable? getParcelableExtra (string name) => extras.map.TryGetValue (name, out var v) ? v as android.os.Parcelable : null;
 		public android.os.Bundle getExtras () => extras;
+		public Intent addFlags (int flags) { this.flags |= flags; return this; }
+
+		/// <summary>The intent as another activity receives it: Parcelable extras go through a Parcel.</summary>
+		internal Intent parceled ()
+		{
+			var copy = new Intent { action = action, component = component, flags = flags };
+			foreach (var e in extras.map)
+				copy.extras.map [e.Key] = e.Value is android.os.Parcelable p ? android.os.Parcel.marshal (p) : e.Value;
+			return copy;
+		}
 	}
 }
 
@@ -111,13 +123,20 @@ namespace android.app {
 			Vm.Call (this, "onStop", "()V");
 			Vm.Call (this, "onDestroy", "()V");
 			if (caller != null && requestCode >= 0)
-				Vm.Call (caller, "onActivityResult", "(IILandroid/content/Intent;)V", requestCode, resultCode, resultData);
+				Vm.Call (caller, "onActivityResult", "(IILandroid/content/Intent;)V", requestCode, resultCode, resultData?.parceled ());
 		}
 
 		/// <summary>Starts the activity the intent names, managed (its Java callable wrapper) or Java-side.</summary>
 		public static Activity Launch (Intent intent, Activity? caller, int requestCode)
 		{
 			string name = intent.component ?? throw new ArgumentException ("ActivityNotFoundException: no component in " + intent.action);
+			var top = Android.StandIn.Device.Activities.Count > 0 ? Android.StandIn.Device.Activities [^1] : null;
+			if ((intent.flags & Intent.FLAG_ACTIVITY_SINGLE_TOP) != 0 && top?.intent?.component == name) {
+				Vm.Call (top!, "onPause", "()V");
+				Vm.Call (top!, "onNewIntent", "(Landroid/content/Intent;)V", intent.parceled ());
+				Vm.Call (top!, "onResume", "()V");
+				return top!;
+			}
 			Activity a;
 			var managed = Vm.ManagedTypeOfAcw (name);
 			if (managed != null) {

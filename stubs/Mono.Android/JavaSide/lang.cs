@@ -45,6 +45,7 @@ namespace java.lang {
 		public override bool Equals (object? o) => o is Integer i && i.value == value;
 		public override int GetHashCode () => value;
 		public string toString () => value.ToString ();
+		public override string ToString () => toString ();
 	}
 
 	public sealed class Long {
@@ -54,6 +55,7 @@ namespace java.lang {
 		public override bool Equals (object? o) => o is Long l && l.value == value;
 		public override int GetHashCode () => value.GetHashCode ();
 		public string toString () => value.ToString ();
+		public override string ToString () => toString ();
 	}
 
 	public sealed class Boolean {
@@ -62,6 +64,7 @@ namespace java.lang {
 		public override bool Equals (object? o) => o is Boolean b && b.value == value;
 		public override int GetHashCode () => value ? 1231 : 1237;
 		public string toString () => value ? "true" : "false";
+		public override string ToString () => toString ();
 	}
 }
 

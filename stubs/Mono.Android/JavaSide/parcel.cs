@@ -30,7 +30,7 @@ namespace android.os {
 			if (position >= data.Count)
 				return default!;
 			var v = data [position++];
-			return v is T t ? t : throw new InvalidOperationException ($"BadParcelableException: expected {typeof (T).Name}, found {v?.GetType ().Name ?? "null"}");
+			return v is null ? default! : v is T t ? t : throw new InvalidOperationException ($"BadParcelableException: expected {typeof (T).Name}, found {v?.GetType ().Name ?? "null"}");
 		}
 
 		public void writeInt (int val) => write (val);
@@ -43,8 +43,8 @@ namespace android.os {
 		public string? readString () => read<string?> ();
 		public void writeStringArray (string[]? val) => write (val?.Clone ());
 		public string[]? readStringArray () => read<string[]?> ();
-		public void writeByteArray (byte[]? val) => write (val?.Clone ());
-		public byte[]? readByteArray () => read<byte[]?> ();
+		public void writeByteArray (sbyte[]? val) => write (val?.Clone ());
+		public sbyte[]? readByteArray () => read<sbyte[]?> ();
 		public void writeStringList (java.util.List? val)
 		{
 			if (val is null) { write (null); return; }
@@ -54,5 +54,16 @@ namespace android.os {
 			write (copy);
 		}
 		public java.util.ArrayList? createStringArrayList () => read<java.util.ArrayList?> ();
+
+		/// <summary>A Parcelable as another activity gets it: written here and read back through its class's CREATOR.</summary>
+		internal static object marshal (Parcelable value)
+		{
+			if (value.GetType ().GetField ("CREATOR", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)?.GetValue (null) is not Parcelable.Creator creator)
+				return value;
+			var parcel = obtain ();
+			Vm.Call (value, "writeToParcel", "(Landroid/os/Parcel;I)V", parcel, 0);
+			parcel.setDataPosition (0);
+			return Vm.Call (creator, "createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", parcel)!;
+		}
 	}
 }

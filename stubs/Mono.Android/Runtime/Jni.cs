@@ -169,8 +169,8 @@ namespace Android.Runtime {
 		/// <summary>A managed value for a Java value: strings stay strings, Java objects get their peers.</summary>
 		public static object? FromJava (object? value, Type wanted)
 		{
-			if (value is null || wanted.IsInstanceOfType (value) && !(value is Java.Lang.Object))
-				return value;
+			if (value is null)
+				return null;
 			if (typeof (Java.Lang.Object).IsAssignableFrom (wanted) || typeof (IJavaObject).IsAssignableFrom (wanted)) {
 				var h = Vm.NewLocalRef (value);
 				return Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, wanted);
@@ -178,6 +178,9 @@ namespace Android.Runtime {
 			if (value is java.lang.Integer i && (wanted == typeof (int) || wanted == typeof (object))) return i.value;
 			if (value is java.lang.Long l && (wanted == typeof (long) || wanted == typeof (object))) return l.value;
 			if (value is java.lang.Boolean b && (wanted == typeof (bool) || wanted == typeof (object))) return b.value;
+			if (value is sbyte sb && wanted == typeof (byte)) return unchecked ((byte) sb);
+			if (value is string || value.GetType ().IsPrimitive || value is Array && wanted.IsInstanceOfType (value))
+				return value;
 			if (wanted == typeof (object)) {
 				var h = Vm.NewLocalRef (value);
 				return Java.Lang.Object.GetObject (h, JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));

@@ -1,0 +1,16 @@
+// Stand-in of com.ralriren.sdk.RalriRenAuditTrailType and RalriRenAuditTrailImagesToReturn: the
+// audit trail settings ElnoTro.setAuditTrailType / setMaxAuditTrailImages take.
+namespace com.ralriren.sdk {
+
+	public sealed class RalriRenAuditTrailType : java.lang.Enum<RalriRenAuditTrailType> {
+		public static readonly RalriRenAuditTrailType CENTER_CROP = new RalriRenAuditTrailType ("CENTER_CROP", 0);
+		public static readonly RalriRenAuditTrailType UNCROPPED = new RalriRenAuditTrailType ("UNCROPPED", 1);
+		RalriRenAuditTrailType (string name, int ordinal) : base (name, ordinal) { }
+	}
+
+	public sealed class RalriRenAuditTrailImagesToReturn : java.lang.Enum<RalriRenAuditTrailImagesToReturn> {
+		public static readonly RalriRenAuditTrailImagesToReturn ONE = new RalriRenAuditTrailImagesToReturn ("ONE", 0);
+		public static readonly RalriRenAuditTrailImagesToReturn UP_TO_SIX = new RalriRenAuditTrailImagesToReturn ("UP_TO_SIX", 1);
+		RalriRenAuditTrailImagesToReturn (string name, int ordinal) : base (name, ordinal) { }
+	}
+}

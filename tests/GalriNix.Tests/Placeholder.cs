@@ -1,1 +1,0 @@
-namespace GalriNix.Tests; public class Placeholder { [Xunit.Fact] public void Builds () { } }

@@ -1,1 +1,0 @@
-namespace RalriRenBinds.Tests; public class Placeholder { [Xunit.Fact] public void Builds () { } }
