@@ -1,5 +1,6 @@
 // Stand-in of com.ralriren.sdk.RalriRenAuditTrailType and RalriRenAuditTrailImagesToReturn: the
-// audit trail settings ElnoTro.setAuditTrailType / setMaxAuditTrailImages take.
+// audit trail settings ElnoTro.setAuditTrailType / setMaxAuditTrailImages take. The bindings name no
+// constants of the second; the stand-in gives it its own two: a single image, or all processed ones.
 namespace com.ralriren.sdk {
 
 	public sealed class RalriRenAuditTrailType : java.lang.Enum<RalriRenAuditTrailType> {
@@ -9,8 +10,8 @@ namespace com.ralriren.sdk {
 	}
 
 	public sealed class RalriRenAuditTrailImagesToReturn : java.lang.Enum<RalriRenAuditTrailImagesToReturn> {
-		public static readonly RalriRenAuditTrailImagesToReturn ONE = new RalriRenAuditTrailImagesToReturn ("ONE", 0);
-		public static readonly RalriRenAuditTrailImagesToReturn UP_TO_SIX = new RalriRenAuditTrailImagesToReturn ("UP_TO_SIX", 1);
+		public static readonly RalriRenAuditTrailImagesToReturn SINGLE = new RalriRenAuditTrailImagesToReturn ("SINGLE", 0);
+		public static readonly RalriRenAuditTrailImagesToReturn ALL = new RalriRenAuditTrailImagesToReturn ("ALL", 1);
 		RalriRenAuditTrailImagesToReturn (string name, int ordinal) : base (name, ordinal) { }
 	}
 }

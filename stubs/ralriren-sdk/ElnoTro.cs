@@ -24,7 +24,7 @@ namespace com.ralriren.sdk {
 		internal static org.json.JSONObject? ocrLocalization;
 		internal static readonly Dictionary<int, string> dynamicStrings = new Dictionary<int, string> ();
 		internal static RalriRenAuditTrailType auditTrailType = RalriRenAuditTrailType.CENTER_CROP;
-		internal static RalriRenAuditTrailImagesToReturn maxAuditTrailImages = RalriRenAuditTrailImagesToReturn.ONE;
+		internal static RalriRenAuditTrailImagesToReturn maxAuditTrailImages = RalriRenAuditTrailImagesToReturn.SINGLE;
 
 		public interface InitializeCallback {
 			void onCompletion (bool success);

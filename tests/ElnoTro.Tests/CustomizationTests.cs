@@ -1,3 +1,5 @@
+// Tests of job E2: RalriRenCustomization and its sub-customizations set and read back through the
+// bindings, and handed to ElnoTro.
 using System.Collections.Generic;
 using Android.Graphics;
 using Com.Ralriren.Sdk;

@@ -1,3 +1,5 @@
+// Tests of job E1: the ElnoTro SDK lifecycle up to the licence refusal, each refusal status, the
+// lockout and camera permission read from the device.
 using System;
 using System.Collections.Generic;
 using System.Security.Cryptography;
@@ -19,12 +21,17 @@ public class LifecycleTests : IDisposable {
 		public void OnCompletion (bool p0) => Answers.Add (p0);
 	}
 
+	readonly bool? camera = Device.Permissions.TryGetValue (Camera, out var c) ? c : null;
+
 	public LifecycleTests () => Sdk.Deinitialize ();
 
 	public void Dispose ()
 	{
 		Sdk.Deinitialize ();
-		Device.Permissions.Remove (Camera);
+		if (camera is bool granted)
+			Device.Permissions [Camera] = granted;
+		else
+			Device.Permissions.Remove (Camera);
 		Device.Preferences ("com.ralriren.sdk").Clear ();
 	}
 
@@ -40,6 +47,7 @@ public class LifecycleTests : IDisposable {
 		Assert.Equal ("2.12.0-beta3", Sdk.Version ());
 		Assert.False (Sdk.IsLockedOut (context));
 		Assert.Null (Sdk.GetLockoutEndTime (context));
+		Device.Permissions.Remove (Camera);
 		Assert.Same (Sdk.CameraPermissionStatus.NotYetRequested, Sdk.GetCameraPermissionStatus (context));
 		var agent = Sdk.CreateRalriRenAPIUserAgentString ("session-7")!;
 		Assert.StartsWith ($"ralriren|sdk|android|{Device.PackageName}|dDevKey2024|{Device.Model}|", agent);

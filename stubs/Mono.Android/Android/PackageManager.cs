@@ -19,15 +19,3 @@ namespace Android.Content.PM {
 	}
 }
 
-namespace Android.Content {
-
-	/// <summary>Context.PackageManager: the device's PackageManager, through the Context's getPackageManager().</summary>
-	public static class ContextPackageManager {
-		static readonly JniPeerMembers _context = new XAPeerMembers ("android/content/Context", typeof (Context));
-
-		extension (Context context) {
-			public unsafe Android.Content.PM.PackageManager PackageManager =>
-				Java.Lang.Object.GetObject<Android.Content.PM.PackageManager> (_context.InstanceMethods.InvokeVirtualObjectMethod ("getPackageManager.()Landroid/content/pm/PackageManager;", context, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-		}
-	}
-}

@@ -21,6 +21,9 @@ namespace Android.Content {
 		public unsafe string? PackageName =>
 			JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPackageName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
+		public unsafe Android.Content.PM.PackageManager PackageManager =>
+			GetObject<Android.Content.PM.PackageManager> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPackageManager.()Landroid/content/pm/PackageManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+
 		public unsafe void StartActivity (Intent intent)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
