@@ -16,7 +16,7 @@ const string InstallReferrer = "com.android.vending.INSTALL_REFERRER";
 var a = new Dictionary<string, string> {
 	["package"] = "com.example.shop", ["version"] = "42", ["name"] = "4.2.0", ["cert"] = "shop signing certificate",
 	["permissions"] = "android.permission.INTERNET", ["check"] = "android.permission.INTERNET", ["action"] = "android.intent.action.VIEW",
-	["host"] = "galrinix.com", ["url"] = "", ["id"] = "a1b2", ["store"] = "yes", ["referrer"] = "utm_source=mail&utm_campaign=spring",
+	["host"] = "localhost", ["url"] = "", ["id"] = "a1b2", ["store"] = "yes", ["referrer"] = "utm_source=mail&utm_campaign=spring",
 	["click"] = "1700000000", ["install"] = "1700000100", ["fields"] = "source:google,type:store",
 };
 foreach (var arg in args) {

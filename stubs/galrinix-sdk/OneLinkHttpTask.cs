@@ -16,9 +16,9 @@ namespace com.galrinix {
 
 		public OneLinkHttpTask (GalriNixLibCore? core) { this.core = core; }
 
-		static string Base (string prefix, string host) => $"https://{prefix}onelink.{host}/shortlink-sdk/v1";
+		static string Base (string prefix, string host) => $"https://{prefix}{host}/onelink";
 
-		/// <summary>Sets BASE_URL from the map's "prefix" and "host" (defaults: no prefix, galrinix.com).</summary>
+		/// <summary>Sets BASE_URL from the map's "prefix" and "host" (defaults: ServerParameters' DEFAULT_HOST_PREFIX and DEFAULT_HOST).</summary>
 		public static void setUrl (java.util.Map? urls) =>
 			BASE_URL = Base (urls?.get ("prefix") as string ?? "", urls?.get ("host") as string ?? "galrinix.com");
 

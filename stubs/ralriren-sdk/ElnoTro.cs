@@ -12,6 +12,9 @@ namespace com.ralriren.sdk {
 		public const string VERSION = "2.12.0-beta3";
 		public const string PREFERENCES = "com.ralriren.sdk";
 		public const string LOCKOUT_END_TIME = "lockoutEndTime";
+		public const string EXTRA_ID_SCAN_RESULTS = "elnotro.signup.idScanResult";
+		public const string EXTRA_SESSION_RESULTS = "elnotro.signup.sessionResult";
+		public const int REQUEST_CODE_SESSION = 1002;
 		const string CAMERA = "android.permission.CAMERA";
 
 		public static int c, f, i;

@@ -8,10 +8,10 @@ using Java.Interop.StandIn;
 namespace com.ralriren.sdk {
 
 	public partial class RalriRenSessionActivity : SdkActivity {
-		const string EXTRA_SESSION_RESULTS = "elnotro.signup.sessionResult";
-		const string EXTRA_ID_SCAN_RESULTS = "elnotro.signup.idScanResult";
+		const string EXTRA_SESSION_RESULTS = ElnoTro.EXTRA_SESSION_RESULTS;
+		const string EXTRA_ID_SCAN_RESULTS = ElnoTro.EXTRA_ID_SCAN_RESULTS;
 		const string EXTRA_SESSION_TOKEN = "elnotro.signup.sessionToken";
-		const int REQUEST_CODE_SESSION = 1002;
+		const int REQUEST_CODE_SESSION = ElnoTro.REQUEST_CODE_SESSION;
 		const string FaceSig = "(Lcom/ralriren/sdk/RalriRenSessionResult;Lcom/ralriren/sdk/RalriRenFaceScanResultCallback;)V";
 		const string IDSig = "(Lcom/ralriren/sdk/RalriRenIDScanResult;Lcom/ralriren/sdk/RalriRenIDScanResultCallback;)V";
 
