@@ -1,7 +1,8 @@
 // Example: an app's part with RalriRenBinds on the stand-in device. Builds this release's customization
 // from name=value arguments, prints what reads back, then runs a PermissionAwareActivity subclass.
-//   oval.strokeWidth=6 oval.strokeColor=0xff3366 oval.progressColor1=… oval.progressColor2=… oval.progressRadialOffset=… oval.progressStrokeWidth=…
-//   ocr.mainHeaderTextColor=… ocr.buttonCornerRadius=… ocr.enableFixedConfirmButton=true  success=… retry=… upload=…  flag.<name>=…
+//   sessionTimer=new|none oval.strokeWidth=6 oval.strokeColor=0xff3366 oval.progressColor1=… oval.progressColor2=… oval.progressRadialOffset=… oval.progressStrokeWidth=…
+//   ocr.mainHeaderTextColor=… ocr.buttonCornerRadius=… ocr.enableFixedConfirmButton=true  flag.<name>=…
+//   ID scan messages by name: successFrontSide=… retryFaceDidNotMatch=… frontSideUploadStarted=… nfcStillUploading=… (see the overloads)
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -10,7 +11,6 @@ using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Com.Ralriren.Sdk;
-using Java.Interop.StandIn;
 
 var values = new Dictionary<string, string> ();
 foreach (var a in args) {
@@ -26,9 +26,10 @@ int Int (string name, int fallback) => !values.TryGetValue (name, out var v) ? f
 string? Text (string name) => values.TryGetValue (name, out var v) ? v : null;
 
 var customization = new RalriRenCustomization (values.Where (v => v.Key.StartsWith ("flag.")).ToDictionary (v => v.Key [5..], v => v.Value));
-var timer = new RalriRenSessionTimerCustomization ();
-customization.SessionTimerCustomization = timer;
-Console.WriteLine ($"sessionTimerCustomization: {(ReferenceEquals (timer, customization.SessionTimerCustomization) ? "the one set" : "another")}");
+var timer = Text ("sessionTimer") == "none" ? null : new RalriRenSessionTimerCustomization ();
+customization.SessionTimerCustomization = timer!;
+var timerBack = customization.SessionTimerCustomization;
+Console.WriteLine ($"sessionTimerCustomization: {(timerBack is null ? "none" : ReferenceEquals (timer, timerBack) ? "the one set" : "another")}");
 
 customization.OvalCustomization = new RalriRenOvalCustomization {
 	StrokeWidth = Int ("oval.strokeWidth", 0), StrokeColor = Int ("oval.strokeColor", 0),
@@ -45,14 +46,19 @@ customization.OcrConfirmationCustomization = new RalriRenOCRConfirmationCustomiz
 var ocr = customization.OcrConfirmationCustomization;
 Console.WriteLine ($"ocrConfirmation: mainHeaderTextColor=0x{ocr.MainHeaderTextColor:x} buttonCornerRadius={ocr.ButtonCornerRadius} enableFixedConfirmButton={ocr.EnableFixedConfirmButton}");
 
-RalriRenCustomization.SetIDScanResultScreenMessageOverrides (Text ("success"), Text ("success"), Text ("success"), Text ("success"), Text ("retry"), Text ("retry"), Text ("retry"));
-RalriRenCustomization.SetIDScanUploadMessageOverrides (Text ("upload"), null, null, null, Text ("upload"), null, null, null, Text ("upload"), null, null, null, null, null, null, null);
-Console.WriteLine ("message overrides handed to the Java side");
+RalriRenCustomization.SetIDScanResultScreenMessageOverrides (Text ("successFrontSide"), Text ("successFrontSideBackNext"), Text ("successBackSide"),
+	Text ("successUserConfirmation"), Text ("retryFaceDidNotMatch"), Text ("retryIDNotFullyVisible"), Text ("retryOCRResultsNotGoodEnough"));
+var up = new [] { "frontSide", "backSide", "userConfirmedInfo", "nfc" }
+	.SelectMany (side => new [] { "UploadStarted", "StillUploading", "UploadCompleteAwaitingResponse", "UploadCompleteAwaitingProcessing" }.Select (step => Text (side + step))).ToArray ();
+RalriRenCustomization.SetIDScanUploadMessageOverrides (up [0], up [1], up [2], up [3], up [4], up [5], up [6], up [7], up [8], up [9], up [10], up [11], up [12], up [13], up [14], up [15]);
+// What the SDK now keeps for its ID scan screens (its Java side, read as the screens read it).
+foreach (var (screen, kept) in new [] { ("result screen", com.ralriren.sdk.RalriRenCustomization.idScanResultScreenMessages), ("upload", com.ralriren.sdk.RalriRenCustomization.idScanUploadMessages) })
+	Console.WriteLine ($"ID scan {screen} messages: {string.Join (", ", kept.Where (m => m.Value != null).Select (m => $"{m.Key}=\"{m.Value}\""))}");
 
 Console.WriteLine ("lifecycle of DemoActivity, as the device drives it:");
 var activity = Android.StandIn.Device.Launch<DemoActivity> ();
-// The device hands the running activity a new intent, as when the app starts it again (singleTop).
-Vm.Call (Vm.Resolve (activity.Handle)!, "onNewIntent", "(Landroid/content/Intent;)V", new android.content.Intent ("again"));
+// The app starts it again as singleTop: the device hands the running activity the new intent.
+activity.StartActivity (new Intent (activity, typeof (DemoActivity)).AddFlags (ActivityFlags.SingleTop));
 activity.Finish ();
 return 0;
 

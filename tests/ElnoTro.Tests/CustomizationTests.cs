@@ -73,4 +73,18 @@ public class CustomizationTests {
 		RalriRenCustomization.OverrideResultScreenSuccessMessage = null!;
 		Assert.Null (RalriRenCustomization.OverrideResultScreenSuccessMessage);
 	}
+
+	[Fact]
+	public void IDScanMessageOverridesReachTheJavaSide ()
+	{
+		var m = new string [20];
+		for (int i = 0; i < m.Length; i++)
+			m [i] = "message " + i;
+		RalriRenCustomization.SetIDScanUploadMessageOverrides (m [0], m [1], m [2], m [3], m [4], m [5], m [6], m [7], m [8], m [9], m [10], m [11], m [12], m [13], m [14], m [15], m [16], m [17], m [18], m [19]);
+		RalriRenCustomization.SetIDScanResultScreenMessageOverrides (m [0], m [1], m [2], m [3], m [4], m [5], m [6], m [7], m [8], m [9], m [10], m [11], m [12], m [13], m [14]);
+		var upload = com.ralriren.sdk.RalriRenCustomization.idScanUploadMessages;
+		var screen = com.ralriren.sdk.RalriRenCustomization.idScanResultScreenMessages;
+		Assert.Equal ((20, "message 0", "message 19"), (upload.Count, upload ["frontSideUploadStarted"], upload ["skippedNFCUploadCompleteAwaitingProcessing"]));
+		Assert.Equal ((15, "message 9", "message 14"), (screen.Count, screen ["successAdditionalReview"], screen ["skipOrErrorNFC"]));
+	}
 }

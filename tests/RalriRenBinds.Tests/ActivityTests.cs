@@ -18,7 +18,7 @@ public class ActivityTests {
 		protected override void OnCreate (Bundle? savedInstanceState) { Calls.Add ("onCreate"); base.OnCreate (savedInstanceState); }
 		public override void OnStart () { Calls.Add ("onStart"); base.OnStart (); }
 		protected override void OnResume () { Calls.Add ("onResume"); base.OnResume (); }
-		public override void OnNewIntent (Intent? intent) { Calls.Add ("onNewIntent " + intent?.Action); base.OnNewIntent (intent); }
+		public override void OnNewIntent (Intent? intent) { Calls.Add ("onNewIntent"); base.OnNewIntent (intent); }
 		public override void RefreshView () { Calls.Add ("q"); base.RefreshView (); }
 		protected override void OnPause () { Calls.Add ("onPause"); base.OnPause (); }
 		protected override void OnDestroy () { Calls.Add ("onDestroy"); base.OnDestroy (); }
@@ -31,10 +31,9 @@ public class ActivityTests {
 		var activity = Android.StandIn.Device.Launch<Probe> ();
 		var java = (com.ralriren.sdk.bh) Vm.Resolve (activity.Handle)!;
 		Assert.Same (activity, Android.StandIn.Device.Resumed);
-		Vm.Call (java, "onNewIntent", "(Landroid/content/Intent;)V", new android.content.Intent ("again"));
+		activity.StartActivity (new Intent (activity, typeof (Probe)).AddFlags (Android.Content.ActivityFlags.SingleTop));
 		activity.Finish ();
-		Assert.Equal (new [] { "attachBaseContext", "onCreate", "onStart", "onResume", "q", "onNewIntent again", "q", "onPause", "onDestroy" }, Probe.Calls);
-		Assert.Equal ("again", java.getIntent ()!.getAction ());
+		Assert.Equal (new [] { "attachBaseContext", "onCreate", "onStart", "onResume", "q", "onPause", "onNewIntent", "q", "onResume", "q", "onPause", "onDestroy" }, Probe.Calls);
 		Assert.True (java.isDestroyed ());
 	}
 

@@ -76,6 +76,28 @@ public class CustomizationTests {
 	}
 
 	[Fact]
+	public void IDScanMessageOverridesReachTheJavaSideByName ()
+	{
+		var screen = com.ralriren.sdk.RalriRenCustomization.idScanResultScreenMessages;
+		var upload = com.ralriren.sdk.RalriRenCustomization.idScanUploadMessages;
+		try {
+			RalriRenCustomization.SetIDScanResultScreenMessageOverrides ("1", "2", "3", "4", "5", "6", "7");
+			Assert.Equal (("3", "5", "7", 7), (screen ["successBackSide"], screen ["retryFaceDidNotMatch"], screen ["retryOCRResultsNotGoodEnough"], screen.Count));
+			RalriRenCustomization.SetIDScanResultScreenMessageOverrides ("1", "2", "3", "4", "5", "6", "7", "8", "9");
+			Assert.Equal (("5", "9", 9), (screen ["successNFC"], screen ["skipOrErrorNFC"], screen.Count));
+			RalriRenCustomization.SetIDScanResultScreenMessageOverrides ("1", "2", "3", "4", "5", "6", "7", "8", "9", null);
+			Assert.Equal (("9", null, 10), (screen ["retryIDTypeNotSupported"], screen ["skipOrErrorNFC"], screen.Count));
+			RalriRenCustomization.SetIDScanResultScreenMessageOverrides ("1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12");
+			Assert.Equal (("3", "5", "12", 12), (screen ["successFrontSideNFCNext"], screen ["successBackSideNFCNext"], screen ["skipOrErrorNFC"], screen.Count));
+			RalriRenCustomization.SetIDScanUploadMessageOverrides ("1", "2", "3", "4", "5", "6", "7", "8", "9", "10", "11", "12", "13", "14", "15", "16");
+			Assert.Equal (("5", "12", "16", 16), (upload ["backSideUploadStarted"], upload ["userConfirmedInfoUploadCompleteAwaitingProcessing"], upload ["nfcUploadCompleteAwaitingProcessing"], upload.Count));
+		} finally {
+			screen.Clear ();
+			upload.Clear ();
+		}
+	}
+
+	[Fact]
 	public void OvalAndOCRConfirmationFieldsReadBackWhatWasSet ()
 	{
 		var oval = new RalriRenOvalCustomization { StrokeWidth = 6, StrokeColor = 0x336699, ProgressColor1 = 1, ProgressColor2 = 2, ProgressRadialOffset = 3, ProgressStrokeWidth = 4 };
