@@ -59,7 +59,6 @@ Console.WriteLine ($"G3 Allow = {GoogleReferrer.Allow (new GalriNixLibCore (), c
 referrer.Start (context, new Done (referrer));
 foreach (var e in referrer.Map.Cast<System.Collections.DictionaryEntry> ().Where (e => e.Value is string).OrderBy (e => e.Key))
 	Console.WriteLine ($"G3 Map[{e.Key}] = {e.Value}");
-Console.WriteLine ("G3 OldMap = {" + string.Join (", ", referrer.OldMap.Cast<System.Collections.DictionaryEntry> ().OrderBy (e => e.Key).Select (e => $"{e.Key}={e.Value}")) + "}");
 Console.WriteLine ("G3 State.Values() = " + string.Join (", ", Referrer.State.Values ().Select (s => s.Name ())));
 
 new MultipleInstallBroadcastReceiver ().OnReceive (context, new Intent (InstallReferrer).PutExtra ("referrer", a ["referrer"]));

@@ -166,7 +166,9 @@ public class GalriNixTests : IDisposable {
 		Assert.Equal ((Payload.ResponseOk, "utm_source=mail&utm_campaign=spring", "30.3.21", Payload.SourceGoogle, Payload.TypeStore),
 			(map [Payload.Response], map [Payload.Rfr], map [Payload.ApiName], map [Payload.Source], map [Payload.Type]));
 		Assert.True (map.Contains (Payload.ClickTs) && map.Contains (Payload.InstallBeginTs) && map.Contains (Payload.Latency));
-		Assert.Equal (("utm_source=mail&utm_campaign=spring", "1700000000", "1700000100"), (referrer.OldMap ["val"], referrer.OldMap ["clk"], referrer.OldMap ["install"]));
+		Assert.Equal (1700000000L, map [Payload.ClickTs]);
+		referrer.Start (context, done);
+		Assert.Equal ("utm_source=mail&utm_campaign=spring", referrer.OldMap [Payload.Rfr]);
 		Assert.Equal (new [] { "NOT_STARTED", "STARTED", "FINISHED" }, Referrer.State.Values ().Select (s => s.Name ()));
 		Assert.Same (Referrer.State.Started, Referrer.State.ValueOf ("STARTED"));
 	}

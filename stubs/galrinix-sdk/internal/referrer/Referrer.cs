@@ -73,6 +73,9 @@ namespace com.galrinix.@internal.referrer {
 		public virtual void start (Context context, java.lang.Runnable? runnable)
 		{
 			long begin = Environment.TickCount64;
+			// A new start keeps what the last one found in oldMap.
+			oldMap = map;
+			map = new java.util.HashMap ();
 			map.put (Payload.SOURCE, Payload.SOURCE_GOOGLE);
 			map.put (Payload.TYPE, Payload.TYPE_STORE);
 			map.put (Payload.API, new java.lang.Long (AndroidUtils.getVersionCode (context, STORE)));
@@ -91,7 +94,6 @@ namespace com.galrinix.@internal.referrer {
 				Response.DEVELOPER_ERROR => Payload.RESPONSE_DEVELOPER_ERROR,
 				_ => Payload.RESPONSE_SERVICE_DISCONNECTED,
 			});
-			oldMap.put ("code", code.ToString ());
 			if (code == Response.OK) {
 				var d = client.getInstallReferrer ();
 				map.put (Payload.RFR, d.getInstallReferrer ());
@@ -101,9 +103,6 @@ namespace com.galrinix.@internal.referrer {
 				map.put (Payload.INSTALL_BEGIN_SERVER_TS, new java.lang.Long (d.getInstallBeginTimestampServerSeconds ()));
 				map.put (Payload.INSTALL_VERSION, d.getInstallVersion ());
 				map.put (Payload.INSTANT, new java.lang.Boolean (d.getGooglePlayInstantParam ()));
-				oldMap.put ("val", d.getInstallReferrer ());
-				oldMap.put ("clk", d.getReferrerClickTimestampSeconds ().ToString ());
-				oldMap.put ("install", d.getInstallBeginTimestampSeconds ().ToString ());
 				client.endConnection ();
 			}
 			map.put (Payload.LATENCY, new java.lang.Long (Environment.TickCount64 - begin));
