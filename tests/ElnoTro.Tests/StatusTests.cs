@@ -13,5 +13,8 @@ public class StatusTests {
 		Assert.Same (ElnoTroStatus.NeverInitialized, ElnoTroStatus.ValueOf ("NEVER_INITIALIZED"));
 		Assert.Contains ("INITIALIZATION_NOT_COMPLETED", RalriRenSessionStatus.Values ()!.Select (s => s!.ToString ()));
 		Assert.Equal ("SKIP", RalriRenIDScanNextStep.ValueOf ("SKIP")!.ToString ());
+		Assert.Same (RalriRenIDScanStatus.Success, RalriRenIDScanStatus.Values ()! [0]);
+		Assert.Same (Com.Ralriren.Sdk.ElnoTro.CameraPermissionStatus.Granted, Com.Ralriren.Sdk.ElnoTro.CameraPermissionStatus.ValueOf ("GRANTED"));
+		Assert.Throws<System.ArgumentException> (() => ElnoTroStatus.ValueOf ("READY"));
 	}
 }
