@@ -27,7 +27,8 @@ public class SessionTests {
 		}
 	}
 
-	class IDProcessor : Java.Lang.Object, IRalriRenIDScanProcessor {
+	/// <summary>An app whose activity is its own ID scan processor, as apps often write it.</summary>
+	public class IDApp : App, IRalriRenIDScanProcessor {
 		public readonly List<RalriRenIDScanResult> Received = new ();
 		public void ProcessIDScanWhileElnoTroWaits (RalriRenIDScanResult result, IRalriRenIDScanResultCallback? callback)
 		{
@@ -65,10 +66,9 @@ public class SessionTests {
 	[Fact]
 	public void IDScanSessionReachesProcessorAndEndsInTheCallersActivityResult ()
 	{
-		var app = Android.StandIn.Device.Launch<App> ();
-		var processor = new IDProcessor ();
-		RalriRenSessionActivity.CreateAndLaunchSession (app, processor, "session-token");
-		var seen = Assert.Single (processor.Received);
+		var app = Android.StandIn.Device.Launch<IDApp> ();
+		RalriRenSessionActivity.CreateAndLaunchSession (app, app, "session-token");
+		var seen = Assert.Single (app.Received);
 		var result = RalriRenSessionActivity.GetIDScanResultFromActivityResult (app.Data)!;
 		Assert.Equal ("INITIALIZATION_NOT_COMPLETED", result.Status!.ToString ());
 		Assert.Equal (seen.SessionId, result.SessionId);
@@ -80,7 +80,7 @@ public class SessionTests {
 	{
 		var app = Android.StandIn.Device.Launch<App> ();
 		var face = new FaceProcessor ();
-		var id = new IDProcessor ();
+		var id = new IDApp ();
 		RalriRenSessionActivity.CreateAndLaunchSession (app, face, "session-token");
 		RalriRenSessionActivity.CreateAndLaunchSession (app, id, "session-token");
 		app.Finish ();
@@ -107,7 +107,7 @@ public class SessionTests {
 		var app = Android.StandIn.Device.Launch<App> ();
 		var processor = new FaceProcessor ();
 		Assert.Throws<ArgumentException> (() => RalriRenSessionActivity.CreateAndLaunchSession (app, processor, (string?) null));
-		Assert.Throws<ArgumentException> (() => RalriRenSessionActivity.CreateAndLaunchSession (app, new IDProcessor (), null));
+		Assert.Throws<ArgumentException> (() => RalriRenSessionActivity.CreateAndLaunchSession (app, new IDApp (), null));
 		Assert.Empty (processor.Received);
 		RalriRenSessionActivity.CreateAndLaunchSession (app, processor);
 		Assert.Equal (processor.Received [0].SessionId, RalriRenSessionActivity.GetSessionResultFromActivityResult (app.Data)!.SessionId);

@@ -480,8 +480,7 @@ namespace Java.Interop {
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			var o = JniPeerMembers.Self (self);
-			var cls = o is DispatchProxy ? typeof (object) : m.Class;
-			Vm.RunConstructor (cls, o, constructorSignature, JniPeerMembers.Args (constructorSignature, parameters));
+			Vm.RunConstructor (m.Class, o, constructorSignature, JniPeerMembers.Args (constructorSignature, parameters));
 		}
 
 		object? Virtual (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)

@@ -20,16 +20,6 @@ namespace Java.Interop.StandIn {
 		public override string ToString () => Name.Replace ('/', '.');
 	}
 
-	/// <summary>The Java object behind a managed subclass that implements Java interfaces only.</summary>
-	public class InterfacePeer : DispatchProxy {
-		protected override object? Invoke (MethodInfo? targetMethod, object?[]? args)
-		{
-			if (targetMethod!.Name == "ToString" && targetMethod.DeclaringType == typeof (object))
-				return Vm.ClassNameOf (this);
-			return Vm.Call (this, targetMethod.Name, Vm.Descriptor (targetMethod), args ?? Array.Empty<object?> ());
-		}
-	}
-
 	/// <summary>
 	/// The VM. Java-side code calls an overridable method with <see cref="Call"/>: a method that a
 	/// managed peer implements reaches it through its Register connector, as on a device.
@@ -363,7 +353,7 @@ namespace Java.Interop.StandIn {
 		{
 			if (o.GetType () != cls && !cls.IsInstanceOfType (o))
 				throw new InvalidCastException ();
-			if (cls == typeof (object) || o is DispatchProxy) {
+			if (cls == typeof (object)) {
 				if (sig != "()V")
 					throw new MissingMethodException ($"NoSuchMethodError: no constructor {sig} in class java/lang/Object");
 				return;
@@ -572,9 +562,56 @@ namespace Java.Interop.StandIn {
 		internal static object AllocFor (Type managed)
 		{
 			var cls = BoundClassOf (managed, out var ifaces);
-			if (cls == typeof (object) && ifaces.Length > 0)
-				return DispatchProxy.Create (ifaces [0], typeof (InterfacePeer));
+			if (ifaces.Length > 0 && !cls.IsSealed)
+				return RuntimeHelpers.GetUninitializedObject (AcwClass (cls, ifaces));
 			return AllocObject (cls);
+		}
+
+		static readonly Dictionary<string, Type> acwClasses = new Dictionary<string, Type> ();
+		static ModuleBuilder? acwModule;
+
+		/// <summary>
+		/// The Java callable wrapper of a managed class that implements Java interfaces: a subclass of
+		/// its bound Java class whose interface methods make a Java call on itself, so they reach the
+		/// managed implementation through its connector.
+		/// </summary>
+		static Type AcwClass (Type baseClass, Type[] interfaces)
+		{
+			string key = baseClass.FullName + ":" + string.Join (",", interfaces.Select (i => i.FullName));
+			lock (gate) {
+				if (acwClasses.TryGetValue (key, out var known))
+					return known;
+				acwModule ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("acw"), AssemblyBuilderAccess.Run).DefineDynamicModule ("acw");
+				var tb = acwModule.DefineType ("acw.Acw" + acwClasses.Count, TypeAttributes.Public | TypeAttributes.Class, baseClass, interfaces);
+				tb.DefineConstructor (MethodAttributes.Private, CallingConventions.Standard, Type.EmptyTypes).GetILGenerator ().Emit (OpCodes.Ret);
+				var call = typeof (Vm).GetMethod (nameof (Call))!;
+				foreach (var m in interfaces.SelectMany (i => i.GetMethods ())) {
+					var ps = m.GetParameters ().Select (p => p.ParameterType).ToArray ();
+					var mb = tb.DefineMethod (m.DeclaringType!.FullName + "." + m.Name, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, m.ReturnType, ps);
+					var il = mb.GetILGenerator ();
+					il.Emit (OpCodes.Ldarg_0);
+					il.Emit (OpCodes.Ldstr, m.Name);
+					il.Emit (OpCodes.Ldstr, Descriptor (m));
+					il.Emit (OpCodes.Ldc_I4, ps.Length);
+					il.Emit (OpCodes.Newarr, typeof (object));
+					for (int i = 0; i < ps.Length; i++) {
+						il.Emit (OpCodes.Dup);
+						il.Emit (OpCodes.Ldc_I4, i);
+						il.Emit (OpCodes.Ldarg, i + 1);
+						if (ps [i].IsValueType)
+							il.Emit (OpCodes.Box, ps [i]);
+						il.Emit (OpCodes.Stelem_Ref);
+					}
+					il.Emit (OpCodes.Call, call);
+					if (m.ReturnType == typeof (void))
+						il.Emit (OpCodes.Pop);
+					else
+						il.Emit (OpCodes.Unbox_Any, m.ReturnType);
+					il.Emit (OpCodes.Ret);
+					tb.DefineMethodOverride (mb, m);
+				}
+				return acwClasses [key] = tb.CreateType ();
+			}
 		}
 
 		static void EnsureTypeMap ()
