@@ -26,30 +26,5 @@ namespace Org.Json {
 				JNIEnv.DeleteLocalRef (native_json);
 			}
 		}
-
-		public unsafe bool Has (string name)
-		{
-			IntPtr native_name = JNIEnv.NewString (name);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("has.(Ljava/lang/String;)Z", this, __args);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_name);
-			}
-		}
-
-		public unsafe string GetString (string name)
-		{
-			IntPtr native_name = JNIEnv.NewString (name);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_name);
-				var r = _members.InstanceMethods.InvokeVirtualObjectMethod ("getString.(Ljava/lang/String;)Ljava/lang/String;", this, __args);
-				return JNIEnv.GetString (r.Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-				JNIEnv.DeleteLocalRef (native_name);
-			}
-		}
 	}
 }

@@ -33,8 +33,6 @@ namespace Android.OS {
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("setDataPosition.(I)V", this, __args);
 		}
 
-		public unsafe int DataSize () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("dataSize.()I", this, null);
-
 		public unsafe void Recycle () => _members.InstanceMethods.InvokeNonvirtualVoidMethod ("recycle.()V", this, null);
 	}
 

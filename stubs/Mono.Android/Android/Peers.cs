@@ -75,9 +75,6 @@ namespace Android.Content {
 			JNIEnv.DeleteLocalRef (native_name);
 		}
 
-		public unsafe string? Action =>
-			JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAction.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
 		public unsafe Intent PutExtra (string name, string? value)
 		{
 			IntPtr native_name = JNIEnv.NewString (name);
@@ -235,20 +232,7 @@ namespace Android.App {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onActivityResult.(IILandroid/content/Intent;)V", this, __args);
 		}
 
-		public unsafe Android.Content.Intent? Intent =>
-			GetObject<Android.Content.Intent> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getIntent.()Landroid/content/Intent;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
-		public unsafe bool IsFinishing => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isFinishing.()Z", this, null);
-
 		public unsafe void Finish () => _members.InstanceMethods.InvokeVirtualVoidMethod ("finish.()V", this, null);
-
-		public unsafe void SetResult ([GeneratedEnum] Result resultCode, Android.Content.Intent? data)
-		{
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((int) resultCode);
-			__args [1] = new JniArgumentValue (data?.Handle ?? IntPtr.Zero);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setResult.(ILandroid/content/Intent;)V", this, __args);
-		}
 	}
 }
 

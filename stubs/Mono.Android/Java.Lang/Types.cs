@@ -16,8 +16,6 @@ namespace Java.Lang {
 
 		public unsafe string Name () =>
 			JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("ordinal.()I", this, null);
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
@@ -34,8 +32,6 @@ namespace Java.Lang {
 			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(I)V", this, __args);
 		}
-
-		public unsafe int IntValue () => _members.InstanceMethods.InvokeNonvirtualInt32Method ("intValue.()I", this, null);
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw=true)]

@@ -27,14 +27,10 @@ namespace android.content {
 		public Intent (string action) { this.action = action; }
 		public Intent (Context context, string className) { component = className; }
 		public string? getAction () => action;
-		public Intent setAction (string? action) { this.action = action; return this; }
-		public Intent setClassName (string packageName, string className) { component = className; return this; }
 		public Intent putExtra (string name, string? value) { extras.map [name] = value; return this; }
-		public Intent putExtra (string name, int value) { extras.map [name] = value; return this; }
 		public Intent putExtra (string name, android.os.Parcelable? value) { extras.map [name] = value; return this; }
 		public string? getStringExtra (string name) => extras.map.TryGetValue (name, out var v) ? v as string : null;
 		public android.os.Parcelable? getParcelableExtra (string name) => extras.map.TryGetValue (name, out var v) ? v as android.os.Parcelable : null;
-		public android.os.Bundle getExtras () => extras;
 		public Intent addFlags (int flags) { this.flags |= flags; return this; }
 
 		/// <summary>The intent as another activity receives it: Parcelable extras go through a Parcel.</summary>
@@ -63,7 +59,6 @@ namespace android.os {
 	public class Bundle {
 		public readonly Dictionary<string, object?> map = new Dictionary<string, object?> ();
 		public Bundle () { }
-		public bool containsKey (string key) => map.ContainsKey (key);
 		public int size () => map.Count;
 	}
 }
@@ -83,9 +78,7 @@ namespace android.app {
 		bool finishing, destroyed;
 
 		public Activity () { }
-		public Intent? getIntent () => intent;
 		public void setIntent (Intent? newIntent) => intent = newIntent;
-		public bool isFinishing () => finishing;
 		public bool isDestroyed () => destroyed;
 		public override Context getApplicationContext () => Android.StandIn.Device.AppContext;
 
@@ -105,7 +98,6 @@ namespace android.app {
 		public override void startActivity (Intent intent) => Launch (intent, null, -1);
 		public void startActivityForResult (Intent intent, int requestCode) => Launch (intent, this, requestCode);
 
-		public void setResult (int resultCode) => setResult (resultCode, null);
 		public void setResult (int resultCode, Intent? data)
 		{
 			this.resultCode = resultCode;

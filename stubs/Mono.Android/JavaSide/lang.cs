@@ -41,7 +41,6 @@ namespace java.lang {
 	public sealed class Integer {
 		public readonly int value;
 		public Integer (int value) { this.value = value; }
-		public int intValue () => value;
 		public override bool Equals (object? o) => o is Integer i && i.value == value;
 		public override int GetHashCode () => value;
 		public string toString () => value.ToString ();

@@ -12,7 +12,6 @@ namespace android.os {
 		Parcel () { }
 		public static Parcel obtain () => new Parcel ();
 		public void recycle () { data.Clear (); position = 0; }
-		public int dataSize () => data.Count;
 		public int dataPosition () => position;
 		public void setDataPosition (int pos) => position = pos;
 
