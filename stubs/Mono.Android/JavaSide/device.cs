@@ -59,7 +59,6 @@ namespace android.os {
 	public class Bundle {
 		public readonly Dictionary<string, object?> map = new Dictionary<string, object?> ();
 		public Bundle () { }
-		public int size () => map.Count;
 	}
 }
 

@@ -393,7 +393,6 @@ namespace Java.Interop {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType) : this (jniPeerTypeName, managedPeerType, false) { }
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceFields = new JniInstanceFields (this);
@@ -401,7 +400,6 @@ namespace Java.Interop {
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 		}
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceFields InstanceFields { get; }

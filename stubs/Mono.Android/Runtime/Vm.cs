@@ -70,8 +70,6 @@ namespace Java.Interop.StandIn {
 				refs.Remove (handle);
 		}
 
-		internal static int LiveReferences { get { lock (gate) return refs.Count; } }
-
 		// ---- classes ----
 
 		static string ToManagedName (string jni) => jni.Replace ('/', '.').Replace ('$', '+');
@@ -344,7 +342,7 @@ namespace Java.Interop.StandIn {
 
 		public static object AllocObject (Type cls)
 		{
-			if (cls.IsInterface || cls == typeof (object))
+			if (cls == typeof (object))
 				return new object ();
 			return RuntimeHelpers.GetUninitializedObject (cls);
 		}
