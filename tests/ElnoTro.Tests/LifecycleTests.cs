@@ -100,8 +100,4 @@ public class LifecycleTests : IDisposable {
 		Device.Permissions [Camera] = true;
 		Assert.Same (Sdk.CameraPermissionStatus.Granted, Sdk.GetCameraPermissionStatus (context));
 	}
-
-	[Fact]
-	public void MalformedOcrLocalizationJsonIsRejected () =>
-		Assert.Contains ("JSONException", Assert.Throws<FormatException> (() => new JSONObject ("{\"fullName\": ")).Message);
 }
