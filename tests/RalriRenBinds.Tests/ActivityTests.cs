@@ -45,5 +45,7 @@ public class ActivityTests {
 		Assert.IsAssignableFrom<PermissionAwareActivity> (peer);
 		h = Vm.NewLocalRef (new com.ralriren.sdk.SdkActivity ());
 		Assert.IsAssignableFrom<BaseActivity> (Java.Lang.Object.GetObject<BaseActivity> (h, JniHandleOwnership.TransferLocalRef));
+		h = Vm.NewLocalRef (new com.ralriren.sdk.bd ());
+		Assert.IsAssignableFrom<BaseActivity> (Java.Lang.Object.GetObject<Android.App.Activity> (h, JniHandleOwnership.TransferLocalRef));
 	}
 }

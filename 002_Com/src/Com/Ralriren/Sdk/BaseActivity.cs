@@ -127,4 +127,24 @@ namespace Com.Ralriren.Sdk {
 			}
 		}
 	}
+
+	/// <summary>
+	/// Concrete type the runtime instantiates when a Java bd instance has no managed subclass to
+	/// wrap it, because BaseActivity is abstract.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/ralriren/sdk/bd", DoNotGenerateAcw=true)]
+	internal class BaseActivityInvoker : BaseActivity {
+
+		public BaseActivityInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/ralriren/sdk/bd", typeof (BaseActivityInvoker));
+	}
 }
