@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
@@ -63,7 +62,7 @@ namespace Com.Galrinix {
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (native_p1);
 			long __ret;
 			try {
@@ -84,7 +83,7 @@ namespace Com.Galrinix {
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (native_p1);
 			JniObjectReference __result;
 			string __ret;
@@ -105,7 +104,7 @@ namespace Com.Galrinix {
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (native_p1);
 			bool __ret;
 			try {
@@ -122,7 +121,7 @@ namespace Com.Galrinix {
 		{
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__args [1] = new JniArgumentValue (native_p1);
 			JniObjectReference __result;
 			string __ret;
@@ -140,8 +139,8 @@ namespace Com.Galrinix {
 		public static unsafe bool CanResolveIntent (global::Android.Content.Context p0, global::Android.Content.Intent p1)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			// The Java method is named "Ι". This string must match the Java declaration exactly,
 			// whatever the managed name is.
 			bool __ret = _members.StaticMethods.InvokeBooleanMethod ("Ι.(Landroid/content/Context;Landroid/content/Intent;)Z", __args);

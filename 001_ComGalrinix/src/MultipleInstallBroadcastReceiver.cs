@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Galrinix;
 namespace Com.Galrinix
 {
 	/// <summary>
@@ -82,8 +81,8 @@ namespace Com.Galrinix
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null managed argument becomes a null JNI reference rather than throwing.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the wrappers reachable until the Java call returns, so their handles stay

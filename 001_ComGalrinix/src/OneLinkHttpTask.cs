@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Galrinix;
 namespace Com.Galrinix
 {
 	/// <summary>
@@ -345,7 +344,7 @@ namespace Com.Galrinix
 			const string __id = "initRequest.(Ljavax/net/ssl/HttpsURLConnection;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the connection wrapper alive until Java has used its handle.

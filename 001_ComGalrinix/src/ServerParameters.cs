@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Galrinix;
 namespace Com.Galrinix
 {
 	/// <summary>

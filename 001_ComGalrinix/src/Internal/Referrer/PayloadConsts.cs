@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Galrinix.Internal.Referrer;
 
 namespace Com.Galrinix.Internal.Referrer {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.galrinix.internal.referrer']/class[@name='PayloadConsts']"

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Galrinix.Internal.Referrer;
 using Java.Interop;
 
 namespace Com.Galrinix.Internal.Referrer {
