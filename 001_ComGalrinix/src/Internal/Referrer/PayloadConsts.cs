@@ -1,5 +1,4 @@
 using System;
-using Android.Runtime;
 
 namespace Com.Galrinix.Internal.Referrer {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.galrinix.internal.referrer']/class[@name='PayloadConsts']"
