@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 using Android.Runtime;
 using Java.Interop;
@@ -264,7 +262,7 @@ namespace Com.Ralriren.Sdk {
 					// local reference, so there is nothing to delete afterwards. A null value
 					// becomes a zero handle, which the Java setter receives as null. The same
 					// pattern repeats in every object-valued setter below.
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the managed wrapper alive until the Java call returns. Otherwise the
@@ -293,7 +291,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setExitAnimationSuccessCustom.(Lcom/ralriren/sdk/RalriRenExitAnimationStyle;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -315,7 +313,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setExitAnimationUnsuccessCustom.(Lcom/ralriren/sdk/RalriRenExitAnimationStyle;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -337,7 +335,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setFeedbackCustomization.(Lcom/ralriren/sdk/RalriRenFeedbackCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -359,7 +357,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setFrameCustomization.(Lcom/ralriren/sdk/RalriRenFrameCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -381,7 +379,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setGuidanceCustomization.(Lcom/ralriren/sdk/RalriRenGuidanceCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -403,7 +401,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setIdScanCustomization.(Lcom/ralriren/sdk/RalriRenIDScanCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -425,7 +423,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setInitialLoadingAnimationCustomization.(Lcom/ralriren/sdk/RalriRenInitialLoadingAnimationCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -447,7 +445,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setOcrConfirmationCustomization.(Lcom/ralriren/sdk/RalriRenOCRConfirmationCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -469,7 +467,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setOvalCustomization.(Lcom/ralriren/sdk/RalriRenOvalCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -491,7 +489,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setOverlayCustomization.(Lcom/ralriren/sdk/RalriRenOverlayCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -513,7 +511,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setResultScreenCustomization.(Lcom/ralriren/sdk/RalriRenResultScreenCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -535,7 +533,7 @@ namespace Com.Ralriren.Sdk {
 				const string __id = "setSessionTimerCustomization.(Lcom/ralriren/sdk/RalriRenSessionTimerCustomization;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);

@@ -1,9 +1,6 @@
 using System;
-using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
 using Java.Interop;
-using Com.Ralriren.Sdk;
 
 namespace Com.Ralriren.Sdk {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Ralriren.Sdk;
 
 namespace Com.Ralriren.Sdk {
     /// <summary>
