@@ -106,7 +106,7 @@ namespace Com.Ralriren.Sdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument is passed as a zero handle, which Java receives as null.
-				__args [0] = new JniArgumentValue (ocrLocalizationJSON == null ? IntPtr.Zero : ((global::Java.Lang.Object) ocrLocalizationJSON).Handle);
+				__args [0] = new JniArgumentValue (ocrLocalizationJSON == null ? IntPtr.Zero : ocrLocalizationJSON.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				// Keeps the managed wrapper reachable until the native call returns. Otherwise the
@@ -168,7 +168,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "getCameraPermissionStatus.(Landroid/content/Context;)Lcom/ralriren/sdk/ElnoTro$CameraPermissionStatus;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// TransferLocalRef gives the returned reference to the wrapper, so no separate
 				// DeleteLocalRef is needed for __rm.
@@ -187,7 +187,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "getLockoutEndTime.(Landroid/content/Context;)Ljava/lang/Long;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// The result stays a Java Long, not a C# long, so that "no lockout" (null) remains
 				// distinct from any timestamp. The documented error value Long.MIN_VALUE arrives
@@ -213,7 +213,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "getStatus.(Landroid/content/Context;)Lcom/ralriren/sdk/ElnoTroStatus;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Ralriren.Sdk.ElnoTroStatus> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -242,7 +242,7 @@ namespace Com.Ralriren.Sdk {
 				// key, encryption key, callback. A swap passes the wrong strings without any type
 				// error, because both string slots are plain handles.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (native_deviceKeyIdentifier);
 				__args [2] = new JniArgumentValue (native_faceScanEncryptionKey);
 				__args [3] = new JniArgumentValue (callback == null ? IntPtr.Zero : ((global::Java.Lang.Object) callback).Handle);
@@ -280,7 +280,7 @@ namespace Com.Ralriren.Sdk {
 				// encryption key, callback. The three strings are indistinguishable at this level,
 				// so order is the only guard.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue (native_productionKeyText);
 				__args [2] = new JniArgumentValue (native_deviceKeyIdentifier);
 				__args [3] = new JniArgumentValue (native_faceScanEncryptionKey);
@@ -309,10 +309,9 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "isLockedOut.(Landroid/content/Context;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				// The Java boolean is returned directly, so there is no reference to release.
-				var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (context);
 			}
@@ -334,7 +333,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "preload.(Landroid/content/Context;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue (context == null ? IntPtr.Zero : context.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (context);
@@ -358,7 +357,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "setAuditTrailType.(Lcom/ralriren/sdk/RalriRenAuditTrailType;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (auditTrailType == null ? IntPtr.Zero : ((global::Java.Lang.Object) auditTrailType).Handle);
+				__args [0] = new JniArgumentValue (auditTrailType == null ? IntPtr.Zero : auditTrailType.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (auditTrailType);
@@ -491,7 +490,7 @@ namespace Com.Ralriren.Sdk {
 			const string __id = "setMaxAuditTrailImages.(Lcom/ralriren/sdk/RalriRenAuditTrailImagesToReturn;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (auditTrailImagesToReturn == null ? IntPtr.Zero : ((global::Java.Lang.Object) auditTrailImagesToReturn).Handle);
+				__args [0] = new JniArgumentValue (auditTrailImagesToReturn == null ? IntPtr.Zero : auditTrailImagesToReturn.Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				global::System.GC.KeepAlive (auditTrailImagesToReturn);

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Android.Runtime;
 
 namespace Com.Ralriren.Sdk;
@@ -16,7 +15,7 @@ public interface IRalriRenFaceScanResultCallback : Android.Runtime.IJavaObject, 
 	///<para>Cancel the RalriRen SDK process. This cancel is considered to be an “intentional cancel” meaning it will adhere to the previously configured number of retry attempts allowed. If out of retries, the “Must Restart Session Workflow” feature will activate, resetting the sample session to a new one before displaying the SDK’s User Interface back to the user. If the cancel was triggered unexpectedly and should be recovered from, call [com.ralriren.sdk.RalriRenFaceScanResultCallback.retry] to display the SDK’s User Interface back to the user, ignoring the configured number of retry attempts. <para>  Java documentation for <c>public abstract void cancel()</c>.</para></para>
 	/// </summary>
 	[Register ("cancel", "()V", "GetCancelHandler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void Cancel ();
+	void Cancel ();
 
 	/// <summary>
 	///<para>After combining the JSON response from RalriRenSessionResult and the provided serverResponseJSONObject from their API, the partner can choose to return their results to this method (which will result in a success UX), or alternatively call this method with no parameters (which will result in an error UX). <para>  Interface Declaration:
@@ -38,7 +37,7 @@ public interface IRalriRenFaceScanResultCallback : Android.Runtime.IJavaObject, 
 	/// </summary>
 	[Obsolete ("deprecated")]
 	[Register ("retry", "()V", "GetRetryHandler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void Retry ();
+	void Retry ();
 
 	/// <summary>
 	///<para>Allows a proper continuation of RalriRen SDK understanding of a custom server response for the RalriRen SDK to determine that the user interaction process has indeed finished and a success has occurred. ElnoTro results a success view (green check indicator) to be presented to the user, then transitions back to partner’s host application. <para> </para>
@@ -46,7 +45,7 @@ public interface IRalriRenFaceScanResultCallback : Android.Runtime.IJavaObject, 
 	/// </summary>
 	[Obsolete ("deprecated")]
 	[Register ("succeed", "()V", "GetSucceedHandler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void Succeed ();
+	void Succeed ();
 
 	/// <summary>
 	///<para>Signals success and passes the next step to be taken by the RalriRen SDK.</para>
@@ -54,19 +53,19 @@ public interface IRalriRenFaceScanResultCallback : Android.Runtime.IJavaObject, 
 	/// </summary>
 	[Obsolete ("deprecated")]
 	[Register ("succeed", "(Lcom/ralriren/sdk/RalriRenIDScanNextStep;)V", "GetSucceed_Lcom_ralriren_sdk_RalriRenIDScanNextStep_Handler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void Succeed (Com.Ralriren.Sdk.RalriRenIDScanNextStep? nextStep);
+	void Succeed (Com.Ralriren.Sdk.RalriRenIDScanNextStep? nextStep);
 
 	/// <summary>
 	///<para>Allows the host application to override the default chosen message during the RalriRen SDK’s <c> Encrypting and/or Sending Data </c> and/or <c> Uploading Data </c> user experience/interface. <para> </para>
 	/// <para>  Java documentation for <c>public abstract void uploadMessageOverride(java.lang.String string)</c>.</para></para>
 	/// </summary>
 	[Register ("uploadMessageOverride", "(Ljava/lang/String;)V", "GetUploadMessageOverride_Ljava_lang_String_Handler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void UploadMessageOverride (string? userMessage);
+	void UploadMessageOverride (string? userMessage);
 
 	/// <summary>
 	///<para>Update the curve meter depicting the upload progress from 0.0 to 1.0 inclusive. This method can only be called after the user has seen the “Encrypting and/or Sending Data”/“Uploading Data” curve animation meter. <para> </para>
 	/// <para>  Java documentation for <c>public abstract void uploadProgress(float percent)</c>.</para>
 	/// </summary>
 	[Register ("uploadProgress", "(F)V", "GetUploadProgress_FHandler:Com.Ralriren.Sdk.IRalriRenFaceScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void UploadProgress (float progress);
+	void UploadProgress (float progress);
 }

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-using System.Diagnostics.CodeAnalysis;
 
 namespace Com.Ralriren.Sdk {
 	// Managed proxy for a Java RalriRenFaceScanResultCallback with no managed peer.
@@ -114,8 +113,7 @@ namespace Com.Ralriren.Sdk {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Ralriren.Sdk.IRalriRenFaceScanResultCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ProceedToNextStep (p0);
-			return __ret;
+			return __this.ProceedToNextStep (p0);
 		}
 #pragma warning restore 0169
 
@@ -146,8 +144,7 @@ namespace Com.Ralriren.Sdk {
 			var __this = global::Java.Lang.Object.GetObject<Com.Ralriren.Sdk.IRalriRenFaceScanResultCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<Com.Ralriren.Sdk.RalriRenIDScanNextStep> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ProceedToNextStep (p0, p1);
-			return __ret;
+			return __this.ProceedToNextStep (p0, p1);
 		}
 #pragma warning restore 0169
 

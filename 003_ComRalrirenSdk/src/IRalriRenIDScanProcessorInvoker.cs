@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-using System.Diagnostics.CodeAnalysis;
 
 namespace Com.Ralriren.Sdk {
 	// Managed proxy for a Java object that implements the RalriRenIDScanProcessor interface but

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Android.Runtime;
 
 namespace Com.Ralriren.Sdk;
@@ -18,7 +17,7 @@ public interface IRalriRenIDScanResultCallback : Android.Runtime.IJavaObject, ID
 	/// <para>  Java documentation for <c>public abstract void cancel()</c>.</para>
 	/// </summary>
 	[Register ("cancel", "()V", "GetCancelHandler:Com.Ralriren.Sdk.IRalriRenIDScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void Cancel ();
+	void Cancel ();
 
 	/// <summary>
 	///<para>Processes an RalriRen SDK session.
@@ -35,12 +34,12 @@ public interface IRalriRenIDScanResultCallback : Android.Runtime.IJavaObject, ID
 	/// <para>  Java documentation for <c>public abstract void uploadMessageOverride(java.lang.String string)</c>.</para></para>
 	/// </summary>
 	[Register ("uploadMessageOverride", "(Ljava/lang/String;)V", "GetUploadMessageOverride_Ljava_lang_String_Handler:Com.Ralriren.Sdk.IRalriRenIDScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void UploadMessageOverride (string? userMessage);
+	void UploadMessageOverride (string? userMessage);
 
 	/// <summary>
 	///<para>Allows the host application to update the current progress of of the RalriRen SDK’s <c> Uploading Data </c> progress bar.<para> The expected value of the input parameter is a float between 0.0 and 1.0. </para> <para> Generally, this should be a linear increase in proportion to the amount of data uploaded, e.g. if 40% of the data has been uploaded, this method should be called with the float 0.4<para> The host application may also choose to ignore this method call. In this case, a set animation will be shown that generally correlates with good connection and upload speeds.</para>
 	/// <para>  Java documentation for <c>public abstract void uploadProgress(float percent)</c>.</para>
 	/// </summary>
 	[Register ("uploadProgress", "(F)V", "GetUploadProgress_FHandler:Com.Ralriren.Sdk.IRalriRenIDScanResultCallbackInvoker, ElnoTro.NET.Android")]
-	public abstract void UploadProgress (float progress);
+	void UploadProgress (float progress);
 }

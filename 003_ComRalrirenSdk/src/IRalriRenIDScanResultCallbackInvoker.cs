@@ -1,9 +1,7 @@
 using System;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-using System.Diagnostics.CodeAnalysis;
 
 namespace Com.Ralriren.Sdk {
 	// Managed proxy for a Java RalriRenIDScanResultCallback with no managed peer. The app uses it
@@ -125,8 +123,7 @@ namespace Com.Ralriren.Sdk {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Ralriren.Sdk.IRalriRenIDScanResultCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ProceedToNextStep (p0);
-			return __ret;
+			return __this.ProceedToNextStep (p0);
 		}
 #pragma warning restore 0169
 

@@ -250,7 +250,7 @@ namespace Com.Ralriren.Sdk
 					// Passes the existing handle without creating a new reference. That is only
 					// valid while the managed peer stays alive, so KeepAlive in the finally block
 					// below is required.
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Without this call, the value could be collected and its handle invalidated
@@ -276,7 +276,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setExitAnimationSuccessCustom.(Lcom/ralriren/sdk/RalriRenExitAnimationStyle;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -296,7 +296,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setExitAnimationUnsuccessCustom.(Lcom/ralriren/sdk/RalriRenExitAnimationStyle;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -316,7 +316,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setFeedbackCustomization.(Lcom/ralriren/sdk/RalriRenFeedbackCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -336,7 +336,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setFrameCustomization.(Lcom/ralriren/sdk/RalriRenFrameCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -356,7 +356,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setGuidanceCustomization.(Lcom/ralriren/sdk/RalriRenGuidanceCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -376,7 +376,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setIdScanCustomization.(Lcom/ralriren/sdk/RalriRenIDScanCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -396,7 +396,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setInitialLoadingAnimationCustomization.(Lcom/ralriren/sdk/RalriRenInitialLoadingAnimationCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -416,7 +416,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setOcrConfirmationCustomization.(Lcom/ralriren/sdk/RalriRenOCRConfirmationCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -436,7 +436,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setOvalCustomization.(Lcom/ralriren/sdk/RalriRenOvalCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -456,7 +456,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setOverlayCustomization.(Lcom/ralriren/sdk/RalriRenOverlayCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);
@@ -476,7 +476,7 @@ namespace Com.Ralriren.Sdk
 				const string __id = "setResultScreenCustomization.(Lcom/ralriren/sdk/RalriRenResultScreenCustomization;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 				} finally {
 					global::System.GC.KeepAlive (value);

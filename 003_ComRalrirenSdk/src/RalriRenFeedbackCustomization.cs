@@ -188,7 +188,7 @@ public sealed partial class RalriRenFeedbackCustomization : Java.Lang.Object {
 			// The class is sealed, so GetType is always this class. The handle is set before
 			// FinishCreateInstance so the peer is already bound when the Java constructor
 			// completes.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		} finally {

@@ -162,7 +162,7 @@ public sealed partial class RalriRenFrameCustomization : Java.Lang.Object {
 		try {
 
 			const string __id = "()V";
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// Binding the handle before FinishCreateInstance means the peer is registered by the
 			// time the Java constructor runs to completion.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

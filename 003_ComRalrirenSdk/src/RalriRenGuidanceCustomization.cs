@@ -93,7 +93,7 @@ namespace Com.Ralriren.Sdk {
 			set {
 				// The cast to Java.Lang.Object lets a null Typeface through as a null handle,
 				// which clears the native field.
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("buttonFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -182,7 +182,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("headerFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("headerFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -220,7 +220,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("readyScreenHeaderFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("readyScreenHeaderFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -274,7 +274,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("readyScreenSubtextFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("readyScreenSubtextFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -339,7 +339,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("retryScreenHeaderFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("retryScreenHeaderFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -473,7 +473,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("retryScreenSubtextFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("retryScreenSubtextFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -500,7 +500,7 @@ namespace Com.Ralriren.Sdk {
 				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("subtextFont.Landroid/graphics/Typeface;", this).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (((global::Java.Lang.Object) value));
+				nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("subtextFont.Landroid/graphics/Typeface;", this, new global::Java.Interop.JniObjectReference (native_value));
 				} finally {
@@ -567,14 +567,14 @@ namespace Com.Ralriren.Sdk {
 
 			// A subclass or the (nint, JniHandleOwnership) path may already have bound a native
 			// object; creating a second instance would leak it and orphan the first.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			{
 				// StartCreateInstance and FinishCreateInstance must bracket SetHandle in this
 				// order: the handle has to be registered before construction completes so
 				// callbacks during construction find this managed peer.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				// The new local reference is handed to this object here; TransferLocalRef means
 				// the wrapper takes ownership and frees the local reference, so it must not be
 				// deleted again by the caller.

@@ -888,7 +888,7 @@ public sealed class RalriRenIDScanCustomization : Java.Lang.Object {
 		// If the handle is already set, the Java object exists and this wrapper was created for
 		// it, so no second Java instance may be built. Going on here would allocate a new Java
 		// object and orphan the first one.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		// "()V" is the JNI signature of the Java no-argument constructor. It must match a
@@ -897,7 +897,7 @@ public sealed class RalriRenIDScanCustomization : Java.Lang.Object {
 		// The steps must run in this order: allocate the Java object, hand its reference to this
 		// wrapper, then run the Java constructor. Passing the runtime type rather than the
 		// declared type keeps that pairing exact.
-		var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+		var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 		// TransferLocalRef hands the local reference to this wrapper, which then owns it and stops
 		// it leaking. This must happen before FinishCreateInstance, which needs a live handle on
 		// this object.

@@ -143,7 +143,7 @@ namespace Com.Ralriren.Sdk {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// A null Parcel is passed on as a null Java reference, and whatever happens then
 				// is up to the Java method.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 				// The flags go over as their plain int value, the type the Java signature expects.
 				__args [1] = new global::Java.Interop.JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);

@@ -163,13 +163,13 @@ namespace Com.Ralriren.Sdk {
 		{
 			// The handle is already set when the runtime or a derived type has created the Java
 			// object. In that case no second Java instance is made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Start, SetHandle and Finish must run in this order. The peer needs its handle before
 			// the Java constructor finishes, so that calls back into managed code during
 			// construction find this object.
-			var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

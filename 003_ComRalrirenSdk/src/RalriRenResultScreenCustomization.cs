@@ -59,13 +59,13 @@ public sealed partial class RalriRenResultScreenCustomization : Java.Lang.Object
 		set {
 			// A new local reference is made for the call. The Java field keeps its own reference,
 			// so this one must be released after the write.
-			IntPtr __v = JNIEnv.ToLocalJniHandle (value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 			try {
-				_members.InstanceFields.SetValue ("messageFont.Landroid/graphics/Typeface;", this, new JniObjectReference (__v));
+				_members.InstanceFields.SetValue ("messageFont.Landroid/graphics/Typeface;", this, new JniObjectReference (native_value));
 			} finally {
 				// In finally so the local reference is freed even when SetValue throws; repeated
 				// sets would otherwise use up the JNI local reference table.
-				JNIEnv.DeleteLocalRef (__v);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Android.Content.Res;
@@ -66,7 +65,7 @@ namespace Com.Ralriren.Sdk
 
 			const string __id = "()V";
 			// Java object creation is split into start, attach and finish steps.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The handle must be attached before FinishCreateInstance runs the Java constructor,
 			// so that any callback made during construction finds this managed peer.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -83,7 +82,7 @@ namespace Com.Ralriren.Sdk
 			// and the one taking a string token, so cast the null to the intended type.
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((processor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [2] = new JniArgumentValue ((idScanProcessor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) idScanProcessor).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
@@ -108,7 +107,7 @@ namespace Com.Ralriren.Sdk
 			var native_serverSessionToken = global::Android.Runtime.JNIEnv.NewString (serverSessionToken);
 			try {
 				var __args = stackalloc JniArgumentValue [4];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((processor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [2] = new JniArgumentValue ((idScanProcessor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) idScanProcessor).Handle);
 				__args [3] = new JniArgumentValue (native_serverSessionToken);
@@ -133,7 +132,7 @@ namespace Com.Ralriren.Sdk
 			var native_sessionToken = global::Android.Runtime.JNIEnv.NewString (sessionToken);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((processor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				__args [2] = new JniArgumentValue (native_sessionToken);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
@@ -156,7 +155,7 @@ namespace Com.Ralriren.Sdk
 			var native_serverSessionToken = global::Android.Runtime.JNIEnv.NewString (serverSessionToken);
 			try {
 				var __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((idScanProcessor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) idScanProcessor).Handle);
 				__args [2] = new JniArgumentValue (native_serverSessionToken);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
@@ -177,7 +176,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "attachBaseContext.(Landroid/content/Context;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// The call is nonvirtual, so it cannot re-enter this managed override through Java
 				// dispatch.
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
@@ -193,7 +192,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "createAndLaunchSession.(Landroid/content/Context;Lcom/ralriren/sdk/RalriRenFaceScanProcessor;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((processor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) processor).Handle);
 				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
@@ -210,7 +209,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "getIDScanResultFromActivityResult.(Landroid/content/Intent;)Lcom/ralriren/sdk/RalriRenIDScanResult;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [0] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
 				// A null Intent reaches Java as null.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// A zero handle from Java becomes a null result, so callers must handle null.
@@ -229,7 +228,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "getSessionResultFromActivityResult.(Landroid/content/Intent;)Lcom/ralriren/sdk/RalriRenSessionResult;";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [0] = new JniArgumentValue ((data == null) ? IntPtr.Zero : data.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Ralriren.Sdk.RalriRenSessionResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -254,7 +253,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "onConfigurationChanged.(Landroid/content/res/Configuration;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -268,7 +267,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "onCreate.(Landroid/os/Bundle;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
@@ -282,7 +281,7 @@ namespace Com.Ralriren.Sdk
 			const string __id = "onNewIntent.(Landroid/content/Intent;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);

@@ -108,10 +108,9 @@ namespace Com.Ralriren.Sdk {
 		public unsafe int DescribeContents ()
 		{
 			const string __id = "describeContents.()I";
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-				// Returns the Java value unchanged; for Parcelable objects this is a bit mask of
-				// special contents.
-				return __rm;
+			// Returns the Java value unchanged; for Parcelable objects this is a bit mask of
+			// special contents.
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ralriren.sdk']/class[@name='RalriRenSessionResult']/method[@name='getAuditTrailCompressedBase64' and count(parameter)=0]"
@@ -155,7 +154,7 @@ namespace Com.Ralriren.Sdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null parcel is passed to Java as a null reference rather than rejected here.
-				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : dest.Handle);
 				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 			} finally {

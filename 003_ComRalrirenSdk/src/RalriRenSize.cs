@@ -85,7 +85,7 @@ namespace Com.Ralriren.Sdk {
 		{
 			// A handle is already set when the runtime builds this object for an existing Java
 			// instance, so creating a second Java object must be skipped.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 			// Arguments are passed as width then height to match the Java (II)V constructor;
 			// swapping them swaps the dimensions, e.g. (640, 480) would become 480 wide.
@@ -95,7 +95,7 @@ namespace Com.Ralriren.Sdk {
 			// Creation is split into start and finish so the managed object holds its handle
 			// before the Java constructor completes, letting callbacks during construction find
 			// this wrapper.
-			var __r = _members.InstanceMethods.StartCreateInstance ("(II)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(II)V", GetType (), __args);
 			// The new local reference is handed to this object, which then owns the Java instance.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(II)V", this, __args);
